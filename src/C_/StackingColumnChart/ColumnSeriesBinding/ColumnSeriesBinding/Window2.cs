@@ -1,0 +1,20 @@
+using System.Runtime.CompilerServices;
+using Syncfusion.UI.Xaml.Charts;
+
+namespace StackingColumnChart
+{
+    public class Medal
+    {
+        public string CountryName
+        {
+            get;
+            set;
+        }
+
+        public double GoldMedals
+        {
+            get;
+            set;
+        }
+    }
+}
