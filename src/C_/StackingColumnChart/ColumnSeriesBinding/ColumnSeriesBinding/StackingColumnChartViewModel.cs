@@ -16,13 +16,13 @@ namespace StackingColumnChart
             
             MedalDetails = new ObservableCollection<Medal>(){
 
-                 new Medal(){ CountryName="USA", GoldMedals =(double)39,
+                 new Medal(){ CountryName="USA", GoldMedals = 39,
                             },
-                  new Medal(){ CountryName="Germany", GoldMedals  =(double)24,
+                  new Medal(){ CountryName="Germany", GoldMedals = 24,
                             },
-                  new Medal(){ CountryName="Britain", GoldMedals =(double)20,
+                  new Medal(){ CountryName="Britain", GoldMedals = 20,
                             },
-                  new Medal(){ CountryName="France", GoldMedals =(double)19,                           },
+                  new Medal(){ CountryName="France", GoldMedals = 19,                           },
                       
                     };
 
