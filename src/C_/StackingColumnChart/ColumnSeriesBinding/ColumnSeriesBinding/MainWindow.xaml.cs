@@ -1,4 +1,3 @@
-using Syncfusion.Windows;
 using Syncfusion.Windows.SampleLayout;
 
 namespace StackingColumnChart

@@ -1,6 +1,3 @@
-using System.Runtime.CompilerServices;
-using Syncfusion.UI.Xaml.Charts;
-
 namespace StackingColumnChart
 {
     public class Medal

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using Syncfusion.UI.Xaml.Charts;
 using System.Collections.ObjectModel;
 
